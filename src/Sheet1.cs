@@ -175,6 +175,12 @@ namespace WelreBex {
         
         private void Sheet1_Shutdown(object sender, System.EventArgs e) {
         }
+        
+        private void InternalStartup() {
+            this.Startup += new System.EventHandler(this.Sheet1_Startup);
+            this.Shutdown += new System.EventHandler(this.Sheet1_Shutdown);
+            this.Change += new Excel.DocEvents_ChangeEventHandler(this.Sheet1_Change);
+        }
 
         
         public int TurnTotalNo {

@@ -1,0 +1,15 @@
+namespace WelreBex
+{
+    /// <summary>
+    /// One bonus row of Sheet5.
+    /// </summary>
+    public class BonusSpecInfo
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public string ShorName { get; set; }
+        public string Specification { get; set; }
+        public int Point { get; set; }
+        public int ClearOrder { get; set; }
+    }
+}
