@@ -34,6 +34,9 @@ namespace ExcelStandIn
         /// </summary>
         public static Workbook Open(string documentPath, Assembly customization)
         {
+            // Mono's HTTP client resumes on the caller's synchronization context, so a WCF call made
+            // on the window's thread would wait on that same thread: the host installs none.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             OpeningDocument = Document.Load(documentPath);
             try
             {

@@ -9,7 +9,7 @@ using WelreBex.TalraDorRM;
 
 namespace TalraDorServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false, IncludeExceptionDetailInFaults = true)]
     public class RaceMgmtService : ITalraDorRaceMgmt
     {
         private class Contest { public int Id, Year; public string Name, Memo; }
