@@ -277,7 +277,7 @@ namespace WelreBex
                     }
                     Globals.
                     Sheet3.AddTeamResult(info.Bib, info.TeamRegId, info.TeamName,
-                        modelPoint, info.TotalRunPoint, info.TotalPoint, info.Rank);
+                        modelPoint, info.TotalRunPoint, info.TotalPoint, rank);
                     // Team name is the key that buttonUpdateTotalResults_Click uses to map sheet
                     // rows back to entry ids. Show must run first, and duplicate team names throw.
                     this.EntryTeamInfos.Add(info.TeamName, info.EntryTeamId);
@@ -858,6 +858,8 @@ namespace WelreBex
                             var teams = c.Elements("Teams").First().Elements("Team").
                                 Where(t => t.Attribute("Division").Value.Contains(
                                     this.comboBoxDivisionForTeamRegist.SelectedItem.ToString()));
+                            // Two teams share a turn; Update reads this many turn rows.
+                            Globals.Sheet4.SetTurnNo((teams.Count() + 1) / 2);
                             if (this.checkBoxAssignTurnAuto.Checked)
                             {
 
@@ -982,8 +984,8 @@ namespace WelreBex
                     int bib;
                     int turnBib;
                     CourseName course;
-                    // Only turn data of round 1 is read. IN maps to the left side and OUT to the
-                    // right, unless the reverse box swaps them.
+                    // Only turn data of round 1 is read. IN maps to Side.Left and OUT to Side.Right,
+                    // which Sheet4 puts on the swapped columns while the reverse box is checked.
                     if (rm.GetTurnInfoOfTeam(out bib, out turnBib, out course, 
                         gameId, t.Id, t.RegId,turnNo))
                     {
@@ -995,17 +997,6 @@ namespace WelreBex
                         else
                         {
                             side = Sheet4.Side.Right;
-                        }
-                        if (checkBoxCourceReverse.Checked)
-                        {
-                            if (side == Sheet4.Side.Left)
-                            {
-                                side = Sheet4.Side.Right;
-                            }
-                            else
-                            {
-                                side = Sheet4.Side.Left;
-                            }
                         }
                         // The row is the team's turn number within round 1.
                         Globals.Sheet4.SetTeamInfo(t.RegId.ToString(), t.Bib.ToString(), t.Name, turnBib, side);
@@ -1114,9 +1105,9 @@ namespace WelreBex
                 }
                 int mp, teamRegId;
                 // The sheet shows points and the service stores hundredths. 12.34 becomes 1234,
-                // and the cast truncates any finer fraction.
+                // rounded to whole hundredths (1.15 * 100 is 114.99999...).
                 var tmpModelPoint = modelPoint * 100;
-                mp = (int)(tmpModelPoint.Value);
+                mp = (int)Math.Round(tmpModelPoint.Value);
                 teamRegId = int.Parse(teamRegIdText);
                 // The update is keyed by the team registration id taken from the sheet, which must
                 // parse as an int. Each failing row shows its own message.

@@ -329,8 +329,11 @@ namespace WelreBex {
             }
             int nowRow = Target.Row;
             int nowCol = Target.Column;
-            string prevValue = ((Excel.Range)(Target.Previous)).Value2.ToString();
-            string curValue = ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2.ToString();
+            // A refused value is emptied, and that write comes back here: an emptied cell is
+            // neither checked nor marked, so each refusal shows its message once.
+            if ((Target.Value2 == null)) {
+                return;
+            }
             if (((nowRow > POS_EntryRow) 
                         && (nowCol <= ((POS_BonusResultStartCol + this._bonusResultCols.Count) - 1)))) {
                 if (((nowCol == POS_RunTimeCol) 
@@ -338,7 +341,7 @@ namespace WelreBex {
                     int inputedValue;
                     if ((int.TryParse(((Excel.Range)(this.Cells[nowRow, nowCol])).Value2.ToString(), out inputedValue) == false)) {
                         MessageBox.Show("RunTime and RunPoint should be integer number by 0.1 sec!");
-                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = prevValue;
+                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = null;
                         return;
                     }
                 }
@@ -350,7 +353,7 @@ namespace WelreBex {
                                 && ((inputedStatus.CompareTo("RETIRED") != 0) 
                                 && (inputedStatus.CompareTo("OBSTRUCTED") != 0)))) {
                         MessageBox.Show("Status should be READY|COMPLETED|RETIRED|OBSTRUCTED|DECLINED");
-                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = prevValue;
+                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = null;
                         return;
                     }
                     if (((inputedStatus.CompareTo("RETIRED") == 0) 
@@ -373,7 +376,7 @@ namespace WelreBex {
                     if (((inputedStatus.CompareTo("OK") != 0) 
                                 && (inputedStatus.CompareTo("NG") != 0))) {
                         MessageBox.Show("Bonus Results should be \'OK\' or \'NG\'!");
-                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = prevValue;
+                        ((Excel.Range)(this.Cells[nowRow, nowCol])).Value2 = null;
                         return;
                     }
                 }
@@ -403,8 +406,8 @@ namespace WelreBex {
             string resultRoundNo = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_RoundNoCol])).Value2.ToString();
             string resultTurnNo = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_TurnNoCol])).Value2.ToString();
             entryTeamId = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_EntryTeamIDCol])).Value2.ToString();
-            string resultRunTime = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_RunTimeCol])).Value2.ToString();
-            status = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_StatusCol])).Value2.ToString();
+            string resultRunTime = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_RunTimeCol])).Value2);
+            status = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_StatusCol])).Value2);
             cource = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_CourseCol])).Value2.ToString();
             int.TryParse(resultRoundNo, out roundId);
             int.TryParse(resultTurnNo, out turnNo);

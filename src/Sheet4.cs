@@ -161,8 +161,10 @@ namespace WelreBex {
         private static readonly int POS_EntryRow = 5;
         private static readonly int POS_InCourceBibCol = 1;
         private static readonly int POS_InCourceTeamNameCol = 2;
-        private static readonly int POS_OutCourceBibCol = 3;
-        private static readonly int POS_OutCourceTeamNameCol = 4;
+        private static readonly int POS_InCourceIDOfTeam = 3;
+        private static readonly int POS_OutCourceBibCol = 4;
+        private static readonly int POS_OutCourceTeamNameCol = 5;
+        private static readonly int POS_OutCourceIDOfTeam = 6;
         private static readonly int POS_CourceNameRow = 4;
         private static readonly int POS_InCourceNameCol = 1;
         private static readonly int POS_OutCourceNameCol = 4;
@@ -218,10 +220,12 @@ namespace WelreBex {
                 // インコースの情報はExcelの右列
                 CPOS_InCourceBibCol = POS_OutCourceBibCol;
                 CPOS_InCourceTeamNameCol = POS_OutCourceTeamNameCol;
+                CPOS_InCourceIDOfTeam = POS_OutCourceIDOfTeam;
 
                 // アウトコースの情報はExcelの左列
                 CPOS_OutCourceBibCol = POS_InCourceBibCol; 
                 CPOS_OutCourceTeamNameCol = POS_InCourceTeamNameCol;
+                CPOS_OutCourceIDOfTeam = POS_InCourceIDOfTeam;
             }
             else
             {
@@ -232,10 +236,12 @@ namespace WelreBex {
                 // インコースの情報はExcelの左列
                 CPOS_InCourceBibCol = POS_InCourceBibCol;
                 CPOS_InCourceTeamNameCol = POS_InCourceTeamNameCol;
+                CPOS_InCourceIDOfTeam = POS_InCourceIDOfTeam;
 
                 // アウトコースの情報はExcelの右列
                 CPOS_OutCourceBibCol = POS_OutCourceBibCol;
                 CPOS_OutCourceTeamNameCol = POS_OutCourceTeamNameCol;
+                CPOS_OutCourceIDOfTeam = POS_OutCourceIDOfTeam;
             }
         }
 

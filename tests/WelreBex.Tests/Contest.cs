@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace WelreBex.Tests
@@ -52,7 +53,8 @@ namespace WelreBex.Tests
 
         /// <summary>
         /// Bibs 1..4 typed in Sheet4 (Alpha 1 IN and Bravo 2 OUT in turn 1, Charlie 3 and Delta 4 in
-        /// turn 2), game "Final" in area "Tokyo" registered by Update, then picked.
+        /// turn 2, Delta an exhibition team), game "Final" in area "Tokyo" registered by Update,
+        /// then picked.
         /// </summary>
         public static void EnterGame(OpenWorkbook wb)
         {
@@ -62,6 +64,7 @@ namespace WelreBex.Tests
             OpenWorkbook.Type(Globals.Sheet4, 6, 4, 2);
             OpenWorkbook.Type(Globals.Sheet4, 7, 1, 3);
             OpenWorkbook.Type(Globals.Sheet4, 7, 4, 4);
+            OpenWorkbook.Type(Globals.Sheet4, 7, 5, "Delta*");
             Globals.Sheet4.SetGameName("Final");
             Globals.Sheet4.SetAreaName("Tokyo");
             wb.Select("comboBoxGameSpec", "Standard");
@@ -69,6 +72,33 @@ namespace WelreBex.Tests
             wb.Click("buttonGetGames_Click");
             wb.Select("comboBoxContestSelect", "Spring Cup");
             wb.Select("comboBoxGameSelect", "Final");
+        }
+
+        /// <summary>The id of the game "Final" in the service.</summary>
+        public static int GameId(OpenWorkbook wb)
+        {
+            TalraDorRM.ContestInfo[] contests;
+            TalraDorRM.GameInfo[] games;
+            wb.Service.GetContestInfo(out contests);
+            wb.Service.GetGameInfo(out games, contests.Single(c => c.Name == "Spring Cup").ContestId);
+            return games.Single(g => g.Name == "Final").GameId;
+        }
+
+        /// <summary>
+        /// Edit: Show, every run COMPLETED in Sheet1 (rows 5..12: round 1 Alpha IN, Bravo OUT,
+        /// Charlie IN, Delta OUT, round 2 the courses swapped), Alpha's IN run with MC, and Update.
+        /// </summary>
+        public static void RecordResults(OpenWorkbook wb)
+        {
+            wb.Click("buttonShow_Click");
+            int[] runTimes = { 300, 310, 320, 330, 305, 315, 325, 335 };
+            for (int i = 0; i < runTimes.Length; i++)
+            {
+                OpenWorkbook.Type(Globals.Sheet1, 5 + i, 7, "COMPLETED");
+                OpenWorkbook.Type(Globals.Sheet1, 5 + i, 8, runTimes[i]);
+            }
+            OpenWorkbook.Type(Globals.Sheet1, 5, 11, "OK");
+            wb.Click("buttonUpdate_Click");
         }
     }
 }
