@@ -96,8 +96,9 @@ namespace WelreBex
 
         private void comboBoxGameSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Show becomes available only after a game has been chosen.
+            // Show and Fix become available only after a game has been chosen.
             this.buttonShow.Enabled = true;
+            this.buttonFixTurnRunner.Enabled = true;
         }
 
         private void buttonShow_Click(object sender, EventArgs e)
@@ -135,6 +136,7 @@ namespace WelreBex
             }
             Globals.Sheet1.EndShow();
             this.buttonUpdate.Enabled = true;
+            this.buttonReverseResult.Enabled = this.checkBoxReverseRound1.Enabled = this.checkBoxReverseRound2.Enabled = true;
         }
 
         private void SetTurnInfoInSheet2(string game,

@@ -105,6 +105,7 @@ namespace WelreBex.Tests
             {
                 Contest.EnterGame(wb);
 
+                Assert.True(wb.Control<Button>("buttonFixTurnRunner").Enabled);
                 Assert.Equal(0, wb.Click("buttonFixTurnRunner_Click"));
                 wb.Click("buttonClearEntryInfo_Click");
 
@@ -154,6 +155,7 @@ namespace WelreBex.Tests
                 OpenWorkbook.Type(Globals.Sheet1, 5, 7, "COMPLETED");
                 OpenWorkbook.Type(Globals.Sheet1, 5, 8, 300);
                 OpenWorkbook.Type(Globals.Sheet1, 5, 11, "OK");
+                Assert.True(wb.Control<Button>("buttonReverseResult").Enabled);
                 wb.Control<CheckBox>("checkBoxReverseRound1").Checked = true;
 
                 wb.Click("buttonReverseResult_Click");
