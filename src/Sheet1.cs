@@ -183,6 +183,9 @@ namespace WelreBex {
         }
 
         
+        /// <summary>
+        /// The turns of a round; each has an IN and an OUT row in both rounds.
+        /// </summary>
         public int TurnTotalNo {
             get {
                 return this._turnTotalNo;
@@ -285,12 +288,12 @@ namespace WelreBex {
         
         private int FindTurnRunnerRowEntry(int roundNo, int turnNo, int entryTeamId) {
             int ret = 0;
-            int entryTotalNo = Globals.Sheet2.GetEntryTeamTotalNo();
-            for (int entryCnt = 1; (entryCnt <= (entryTotalNo * 2)); entryCnt++) {
+            for (int entryCnt = 1; (entryCnt <= (this.TurnTotalNo * 4)); entryCnt++) {
                 int entryRowOffset = entryCnt;
-                string rRoundNo = ((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_RoundNoCol])).Value2.ToString();
-                string rTurnNo = ((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_TurnNoCol])).Value2.ToString();
-                string rEntryTeamId = ((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_EntryTeamIDCol])).Value2.ToString();
+                // A turn with one runner leaves the other course's row empty.
+                string rRoundNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_RoundNoCol])).Value2);
+                string rTurnNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_TurnNoCol])).Value2);
+                string rEntryTeamId = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_EntryTeamIDCol])).Value2);
                 if ((((roundNo.ToString().CompareTo(rRoundNo) == 0) 
                             && (turnNo.ToString().CompareTo(rTurnNo) == 0)) 
                             && (entryTeamId.ToString().CompareTo(rEntryTeamId) == 0))) {
@@ -316,8 +319,7 @@ namespace WelreBex {
         }
         
         public void ClearDurtiyStatus() {
-            int entryTotalNo = Globals.Sheet2.GetEntryTeamTotalNo();
-            for (int entryCnt = 1; (entryCnt <= (entryTotalNo * 2)); entryCnt++) {
+            for (int entryCnt = 1; (entryCnt <= (this.TurnTotalNo * 4)); entryCnt++) {
                 int entryRowOffset = entryCnt;
                 ((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), (POS_BonusResultStartCol + this._bonusResultCols.Count)])).Value2 = "";
             }
@@ -391,8 +393,7 @@ namespace WelreBex {
         }
         
         public System.Collections.Generic.IEnumerable<int> GetTurnRunnerIndex() {
-            int entryTotalNo = Globals.Sheet2.GetEntryTeamTotalNo();
-            for (int entryCnt = 1; (entryCnt <= (entryTotalNo * 2)); entryCnt++) {
+            for (int entryCnt = 1; (entryCnt <= (this.TurnTotalNo * 4)); entryCnt++) {
                 if (((Excel.Range)(this.Cells[(POS_EntryRow + entryCnt), (POS_BonusResultStartCol + this._bonusResultCols.Count)])).Value2 == null) {
                     continue;
                 }

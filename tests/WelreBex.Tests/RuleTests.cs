@@ -70,5 +70,40 @@ namespace WelreBex.Tests
                 Assert.Equal("Alpha", OpenWorkbook.Cell(Globals.Sheet4, 6, 2));
             }
         }
+
+        [Fact]
+        public void WithAnOddTeamCountTheLastTeamsRound2RunIsSentAndShown()
+        {
+            using (var wb = new OpenWorkbook())
+            {
+                Contest.UploadSpecs(wb);
+                wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Contest.Teams.Replace("RCX", "NXT"));
+                wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
+                wb.Select("comboBoxContestForTeamRegist", "Spring Cup");
+                wb.Select("comboBoxDivisionForTeamRegist", "NXT");
+                wb.Click("buttonLoadTeamInfo_Click");
+                new[] { (6, 1), (6, 4), (7, 1), (7, 4), (8, 1) }.Select((c, i) => OpenWorkbook.Type(Globals.Sheet4, c.Item1, c.Item2, i + 1)).ToList();
+                Globals.Sheet4.SetGameName("Final");
+                wb.Select("comboBoxGameSpec", "Standard");
+                wb.Click("buttonEntryTeam_Click");
+                wb.Click("buttonGetGames_Click");
+                wb.Select("comboBoxContestSelect", "Spring Cup");
+                wb.Select("comboBoxGameSelect", "Final");
+                wb.Click("buttonShow_Click");
+
+                Assert.Equal(new object[] { 2.0, 3.0, "Echo", "OUT" }, new[] { 1, 2, 5, 6 }.Select(c => OpenWorkbook.Cell(Globals.Sheet1, 16, c)));
+                OpenWorkbook.Type(Globals.Sheet1, 16, 7, "RETIRED");
+                wb.Click("buttonUpdate_Click");
+                wb.Click("buttonShow_Click");
+
+                TurnInfo[] round2;
+                RunnerStatus status;
+                int? runTime, runPoint;
+                string[] bonus;
+                wb.Service.GetRaceOrder(out round2, Contest.GameId(wb), 2);
+                Assert.True(wb.Service.GetTeamRaceResult(out status, out runTime, out runPoint, out bonus, round2[2].TurnId, round2[2].OutCourseRunnerId));
+                Assert.Equal(1200, runTime);
+            }
+        }
     }
 }
