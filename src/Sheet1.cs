@@ -208,22 +208,14 @@ namespace WelreBex {
             object resultToDispObj;
             int theRoundNo;
             if ((roundNo == 2)) {
-                for (; ; ) {
-                    resultToDispObj = ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow), POS_RoundNoCol])).Value2;
-                    if ((resultToDispObj == null)) {
-                        return;
-                    }
-                    theRoundNo = System.Convert.ToInt32(resultToDispObj);
-                    if ((theRoundNo == roundNo)) {
-                        break;
-                    }
-                    entryRow++;
-                }
+                entryRow = (entryRow + (this.TurnTotalNo * 2));
             }
-            for (; ; ) {
+            for (; (entryRow < (this.TurnTotalNo * 4)); entryRow = (entryRow + 2)) {
                 resultToDispObj = ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow), POS_RoundNoCol])).Value2;
-                if ((resultToDispObj == null)) {
-                    return;
+                // A turn with one runner leaves the other course's row empty; that runner stays on its row.
+                if (((resultToDispObj == null) 
+                            || (((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow + 1), POS_RoundNoCol])).Value2 == null))) {
+                    continue;
                 }
                 theRoundNo = System.Convert.ToInt32(resultToDispObj);
                 if ((theRoundNo != roundNo)) {
@@ -243,8 +235,6 @@ namespace WelreBex {
                     ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow), (POS_BonusResultStartCol + bonusIdx)])).Value2 = resultNextBonus;
                     ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow + 1), (POS_BonusResultStartCol + bonusIdx)])).Value2 = resultBonus;
                 }
-                entryRow++;
-                entryRow++;
             }
         }
 
@@ -431,15 +421,16 @@ namespace WelreBex {
             bonus = null;
             bool bFind = false;
             int runnerRowPos = 5;
-            while ((((Excel.Range)(this.Cells[runnerRowPos, POS_BibCol])).Value2 != null)) {
+            while ((runnerRowPos <= (POS_EntryRow + (this.TurnTotalNo * 4)))) {
                 object rBib = ((Excel.Range)(this.Cells[runnerRowPos, POS_BibCol])).Value2;
-                if ((bib == int.Parse(rBib.ToString()))) {
+                if (((rBib != null) 
+                            && (bib == int.Parse(rBib.ToString())))) {
                     string rCourse = ((Excel.Range)(this.Cells[runnerRowPos, POS_CourseCol])).Value2.ToString();
                     if ((couse.CompareTo(rCourse) == 0)) {
                         bFind = true;
                         name = ((Excel.Range)(this.Cells[runnerRowPos, POS_TeamNameCol])).Value2.ToString();
-                        string ttime = ((Excel.Range)(this.Cells[runnerRowPos, POS_RunTimeCol])).Value2.ToString();
-                        runTime = int.Parse(ttime);
+                        string ttime = System.Convert.ToString(((Excel.Range)(this.Cells[runnerRowPos, POS_RunTimeCol])).Value2);
+                        int.TryParse(ttime, out runTime);
                         Dictionary<string, int> commentPos = new Dictionary<string, int>();
                         commentPos.Add("MC", (POS_BonusResultStartCol + 1));
                         commentPos.Add("SST", (POS_BonusResultStartCol + 2));

@@ -72,7 +72,7 @@ namespace WelreBex.Tests
         }
 
         [Fact]
-        public void WithAnOddTeamCountTheLastTeamsRound2RunIsSentAndShown()
+        public void WithAnOddTeamCountTheLoneRunnerIsSentKeptOnItsRowByReverseAndRearranged()
         {
             using (var wb = new OpenWorkbook())
             {
@@ -92,8 +92,14 @@ namespace WelreBex.Tests
                 wb.Click("buttonShow_Click");
 
                 Assert.Equal(new object[] { 2.0, 3.0, "Echo", "OUT" }, new[] { 1, 2, 5, 6 }.Select(c => OpenWorkbook.Cell(Globals.Sheet1, 16, c)));
+                OpenWorkbook.Type(Globals.Sheet1, 9, 7, "COMPLETED");
+                OpenWorkbook.Type(Globals.Sheet1, 9, 8, 300);
+                OpenWorkbook.Type(Globals.Sheet1, 11, 7, "DECLINED");
                 OpenWorkbook.Type(Globals.Sheet1, 16, 7, "RETIRED");
-                wb.Click("buttonUpdate_Click");
+                wb.Control<CheckBox>("checkBoxReverseRound1").Checked = true;
+                wb.Click("buttonReverseResult_Click");
+                Assert.Equal(new object[] { "COMPLETED", 300.0, null }, new[] { (9, 7), (9, 8), (10, 7) }.Select(c => OpenWorkbook.Cell(Globals.Sheet1, c.Item1, c.Item2)));
+                Assert.Equal(0, wb.Click("buttonUpdate_Click"));
                 wb.Click("buttonShow_Click");
 
                 TurnInfo[] round2;
@@ -103,6 +109,14 @@ namespace WelreBex.Tests
                 wb.Service.GetRaceOrder(out round2, Contest.GameId(wb), 2);
                 Assert.True(wb.Service.GetTeamRaceResult(out status, out runTime, out runPoint, out bonus, round2[2].TurnId, round2[2].OutCourseRunnerId));
                 Assert.Equal(1200, runTime);
+
+                wb.Control<CheckBox>("checkBoxReverseRound1").Checked = false;
+                wb.Control<CheckBox>("checkBoxReverseRound2").Checked = true;
+                wb.Click("buttonReverseResult_Click");
+                Assert.Equal(new object[] { null, "DECLINED", "RETIRED" }, new[] { 11, 12, 16 }.Select(r => OpenWorkbook.Cell(Globals.Sheet1, r, 7)));
+
+                wb.Click("buttonEditRearrange_Click");
+                Assert.Equal(new object[] { 1.0, 2.0, 3.0, 4.0, 5.0 }, Enumerable.Range(2, 5).Select(r => OpenWorkbook.Cell(Globals.Sheet9, r, 2)));
             }
         }
     }
