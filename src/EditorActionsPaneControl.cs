@@ -70,6 +70,8 @@ namespace WelreBex
         private void comboBoxContestSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.comboBoxGameSelect.Items.Clear();
+            // No game is selected now, so Show waits until one is picked again.
+            this.buttonShow.Enabled = false;
             this.gameInfos.Clear();
             this.areaOfGames.Clear();
             var selItem = this.comboBoxContestSelect.SelectedItem as string;
@@ -133,6 +135,7 @@ namespace WelreBex
                 }
                 SetTurnInfoInSheet2(game, rm, 1, entryTeamInfos);
                 SetTurnInfoInSheet2(game, rm, 2, entryTeamInfos);
+                rm.Close();
             }
             Globals.Sheet1.EndShow();
             this.buttonUpdate.Enabled = true;
@@ -249,7 +252,7 @@ namespace WelreBex
 
         private void buttonShowResult_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
             {
                 MessageBox.Show("Please select Game on the Editor Tab!");
                 return;
@@ -296,6 +299,11 @@ namespace WelreBex
             int teamRegId;
             string bib, teamName;
             int? modelPoint, point, rank;
+            if (this.comboBoxGameSelect.SelectedItem == null)
+            {
+                MessageBox.Show("Please select Game on the Editor Tab!");
+                return;
+            }
             var mgr = new TalraDorRaceMgmtClient();
             var game = this.comboBoxGameSelect.SelectedItem as string;
             // Every model point of the game is cleared first, so only the rows sent below keep a
@@ -313,6 +321,7 @@ namespace WelreBex
                 mgr.UpdateEntryTeamResultInfo(this.EntryTeamInfos[teamName],
                     modelPoint, rank);
             }
+            mgr.Close();
         }
 
         private void buttonEntryTeam_Click(object sender, EventArgs e)
@@ -499,6 +508,7 @@ namespace WelreBex
                 string game = this.comboBoxGameSelect.SelectedItem as string;
                 TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
                 rm.ClearGameInfo(this.gameInfos[game]);
+                rm.Close();
             }
         }
 
@@ -672,6 +682,7 @@ namespace WelreBex
                         Globals.Sheet5.SetBonusSpecInfo(bonuses.ToArray());
                     }
                 }
+                rm.Close();
             }
         }
 
@@ -732,8 +743,9 @@ namespace WelreBex
             if (System.IO.File.Exists(this.textBoxGameSpecDefFileName.Text))
             {
                 XmlReader reader = XmlReader.Create(
-                    new System.IO.FileStream(this.textBoxGameSpecDefFileName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read));
+                    new System.IO.FileStream(this.textBoxGameSpecDefFileName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read), new XmlReaderSettings { CloseInput = true });
                 var xdoc = XDocument.Load(reader);
+                reader.Close();
 
                 var gameSpecs = xdoc.Elements("Contests").First().
                     Elements("GameSpecs").First().Elements("GameSpec");
@@ -764,6 +776,7 @@ namespace WelreBex
                 fs.Seek(0, System.IO.SeekOrigin.Begin);
                 var reader2 = XmlReader.Create(fs);
                 var xdoc = XDocument.Load(reader2);
+                fs.Close();
                 var contests = xdoc.Elements("Contests").First().Elements("Contest");
                 // A contest is registered only when the file holds exactly one Contest element.
                 // Year must parse as an int.
@@ -797,6 +810,7 @@ namespace WelreBex
                     this.textBoxTeamInfoDefFileName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 var reader = new System.IO.StreamReader(fs);
                 var xmlText = reader.ReadToEnd();
+                reader.Close();
                 // The team file is sent unparsed, under the contest name typed in the text box.
                 rm.LoadTeamInfo(this.textBoxContestNameForTeamInfo.Text, xmlText);
                 rm.Close();
@@ -816,8 +830,9 @@ namespace WelreBex
             if (System.IO.File.Exists(this.textBoxContestName.Text))
             {
                 XmlReader reader = XmlReader.Create(
-                    new System.IO.FileStream(this.textBoxContestName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read));
+                    new System.IO.FileStream(this.textBoxContestName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read), new XmlReaderSettings { CloseInput = true });
                 var xdoc = XDocument.Load(reader);
+                reader.Close();
 
                 var contests = xdoc.Elements("Contests").First().Elements("Contest");
                 this.comboBoxContestForTeamRegist.Items.Clear();
@@ -843,6 +858,7 @@ namespace WelreBex
                     this.textBoxContestName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 var reader = new System.IO.StreamReader(fs);
                 var xmlText = reader.ReadToEnd();
+                reader.Close();
                 // Teams are placed in Sheet4 only after the service accepted the upload. The same
                 // text is then parsed again from memory, so the file is read once.
                 if (rm.LoadTeamInfo(this.comboBoxContestForTeamRegist.SelectedItem.ToString(), xmlText))
@@ -1005,6 +1021,7 @@ namespace WelreBex
                    }
                 }
             }
+            rm.Close();
         }
 
         private void buttonReverseResult_Click(object sender, EventArgs e)
@@ -1049,6 +1066,7 @@ namespace WelreBex
                 {
                     Globals.Sheet7.UpdateResultInfo(ttr);
                 }
+                rm.Close();
             }
         }
 
@@ -1082,7 +1100,7 @@ namespace WelreBex
 
         private void buttonModelResultCopyUpdate_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
             {
                 MessageBox.Show("Please select Game!");
                 return;
@@ -1118,11 +1136,12 @@ namespace WelreBex
                     MessageBox.Show("The Team Id may not exist!");
                 }
              }
+            mgr.Close();
         }
 
         private void buttonModelResultCopyShow_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
             {
                 MessageBox.Show("Please select Game!");
                 return;
@@ -1151,6 +1170,7 @@ namespace WelreBex
                 Globals.
                 Sheet8.Activate();
             }
+            rm.Close();
         }
     }
 }

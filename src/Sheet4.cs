@@ -397,9 +397,13 @@ namespace WelreBex {
                 if (((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_InCourceIDOfTeam]).Value2 != null)
                 {
                     icIdOfTeam = ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_InCourceIDOfTeam]).Value2.ToString();
-                    // Unlike the bib, the ID is read with Int64.Parse, which throws
-                    // FormatException on text that is not an integer.
-                    icRegIdOfTeam = Int64.Parse(icIdOfTeam);
+                    // As with the bib, an ID that is not a whole number leaves the registration
+                    // number at -1 instead of failing the whole read.
+                    long tempIcRegId;
+                    if (Int64.TryParse(icIdOfTeam, out tempIcRegId))
+                    {
+                        icRegIdOfTeam = tempIcRegId;
+                    }
                 }
 
                 // 右チームのID
@@ -408,7 +412,11 @@ namespace WelreBex {
                 if (((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_OutCourceIDOfTeam]).Value2 != null)
                 {
                     ocIdOfTeam = ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_OutCourceIDOfTeam]).Value2.ToString();
-                    ocRegIdOfTeam = Int64.Parse(ocIdOfTeam);
+                    long tempOcRegId;
+                    if (Int64.TryParse(ocIdOfTeam, out tempOcRegId))
+                    {
+                        ocRegIdOfTeam = tempOcRegId;
+                    }
                 }
 
                 ret.Add(new EntryTurnInfo()

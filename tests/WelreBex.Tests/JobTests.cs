@@ -26,6 +26,9 @@ namespace WelreBex.Tests
                 Assert.Equal(new object[] { "Standard" }, wb.Control<ComboBox>("comboBoxGameSpec").Items.Cast<object>());
                 Assert.Equal(new object[] { "[Regist Game]", "Final" }, wb.Control<ComboBox>("comboBoxGameSelect").Items.Cast<object>());
                 Assert.True(wb.Control<Button>("buttonShow").Enabled);
+                wb.Click("buttonGetGames_Click");
+                wb.Select("comboBoxContestSelect", "Spring Cup");
+                Assert.False(wb.Control<Button>("buttonShow").Enabled);
             }
         }
 

@@ -59,6 +59,10 @@ namespace WelreBex.Tests
             {
                 Assert.Equal(1, wb.Click("buttonContestInfo_Click"));
                 Contest.UploadSpecs(wb);
+                foreach (var noGame in new[] { "buttonShowResult_Click", "buttonUpdateTotalResults_Click", "buttonModelResultCopyUpdate_Click", "buttonModelResultCopyShow_Click" })
+                {
+                    Assert.Equal(1, wb.Click(noGame));
+                }
                 wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Contest.Teams);
                 wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
                 wb.Select("comboBoxContestForTeamRegist", "Spring Cup");
