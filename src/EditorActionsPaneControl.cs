@@ -84,7 +84,7 @@ namespace WelreBex
                 // This placeholder has no key in gameInfos. buttonEntryTeam_Click and
                 // buttonAnalysisShow_Click use TryGetValue, so picking it sends Entry into new
                 // game registration from the game name typed in Sheet4. Handlers that index
-                // gameInfos directly throw KeyNotFoundException on it.
+                // gameInfos directly check the key first and treat it as no game.
                 this.comboBoxGameSelect.Items.Add("[Regist Game]");
                 foreach (var gi in gameInfos)
                 {
@@ -99,7 +99,7 @@ namespace WelreBex
         private void comboBoxGameSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Show and Fix become available only after a game has been chosen.
-            this.buttonShow.Enabled = true;
+            this.buttonShow.Enabled = this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? "");
             this.buttonFixTurnRunner.Enabled = true;
         }
 
@@ -252,7 +252,7 @@ namespace WelreBex
 
         private void buttonShowResult_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || !this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 MessageBox.Show("Please select Game on the Editor Tab!");
                 return;
@@ -299,7 +299,7 @@ namespace WelreBex
             int teamRegId;
             string bib, teamName;
             int? modelPoint, point, rank;
-            if (this.comboBoxGameSelect.SelectedItem == null)
+            if (!this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 MessageBox.Show("Please select Game on the Editor Tab!");
                 return;
@@ -492,7 +492,7 @@ namespace WelreBex
 
         private void buttonFixTurnRunner_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxGameSelect.SelectedItem != null)
+            if (this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 string game = this.comboBoxGameSelect.SelectedItem as string;
                 TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
@@ -503,7 +503,7 @@ namespace WelreBex
 
         private void buttonClearEntryInfo_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxGameSelect.SelectedItem != null)
+            if (this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 string game = this.comboBoxGameSelect.SelectedItem as string;
                 TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
@@ -977,7 +977,7 @@ namespace WelreBex
         private void buttonGetEntryTeams_Click(object sender, EventArgs e)
         {
             if (this.comboBoxContestSelect.SelectedItem == null ||
-                this.comboBoxGameSelect.SelectedItem == null
+                !this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? "")
                 )
             {
                 MessageBox.Show("Please Select Contest and Game!");
@@ -1100,7 +1100,7 @@ namespace WelreBex
 
         private void buttonModelResultCopyUpdate_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || !this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 MessageBox.Show("Please select Game!");
                 return;
@@ -1141,7 +1141,7 @@ namespace WelreBex
 
         private void buttonModelResultCopyShow_Click(object sender, EventArgs e)
         {
-            if (this.comboBoxContestSelect.SelectedItem == null || this.comboBoxGameSelect.SelectedItem == null)
+            if (this.comboBoxContestSelect.SelectedItem == null || !this.gameInfos.ContainsKey(this.comboBoxGameSelect.SelectedItem as string ?? ""))
             {
                 MessageBox.Show("Please select Game!");
                 return;

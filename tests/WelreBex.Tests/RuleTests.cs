@@ -59,9 +59,16 @@ namespace WelreBex.Tests
             {
                 Assert.Equal(1, wb.Click("buttonContestInfo_Click"));
                 Contest.UploadSpecs(wb);
-                foreach (var noGame in new[] { "buttonShowResult_Click", "buttonUpdateTotalResults_Click", "buttonModelResultCopyUpdate_Click", "buttonModelResultCopyShow_Click" })
+                var gameHandlers = new[] { "buttonShowResult_Click", "buttonUpdateTotalResults_Click", "buttonModelResultCopyUpdate_Click", "buttonModelResultCopyShow_Click", "buttonGetEntryTeams_Click" };
+                foreach (var noGame in new[] { null, "[Regist Game]" })
                 {
-                    Assert.Equal(1, wb.Click(noGame));
+                    if (noGame != null)
+                    {
+                        wb.Select("comboBoxGameSelect", noGame);
+                    }
+                    Assert.All(gameHandlers, handler => Assert.Equal(1, wb.Click(handler)));
+                    Assert.Equal(0, wb.Click("buttonClearEntryInfo_Click") + wb.Click("buttonFixTurnRunner_Click"));
+                    Assert.False(wb.Control<Button>("buttonShow").Enabled);
                 }
                 wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Contest.Teams);
                 wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
