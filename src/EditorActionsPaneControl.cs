@@ -156,7 +156,7 @@ namespace WelreBex
                 }
                 foreach (var ti in turnInfos)
                 {
-                    // Sheet2 keeps the turn id per round and machine number. buttonUpdate_Click
+                    // Sheet2 keeps the turn id per round and turn number. buttonUpdate_Click
                     // later reads it back through GetTurnInfo, so Show must run before Update.
                     Globals.Sheet2.SetTurnInfo(roundNo, ti.No, ti.TurnId);
                     TeamInfo teamInfo;
@@ -181,13 +181,13 @@ namespace WelreBex
             Globals.Sheet1.SetTurnInfo(
                 roundNo, turnInfo.No, teamInfo.EntryTeamId, teamInfo.Bib, teamInfo.Name, cource);
             RunnerStatus status;
-            int? point, clickCount;
+            int? runTime, runPoint;
             string[] bonus;
             // The runner row is always written. Results are written only when the service returned
             // one for this turn and team.
-            if (rm.GetTeamRaceResult(out status, out point, out clickCount, out bonus, turnInfo.TurnId, teamInfo.EntryTeamId))
+            if (rm.GetTeamRaceResult(out status, out runTime, out runPoint, out bonus, turnInfo.TurnId, teamInfo.EntryTeamId))
             {
-                Globals.Sheet1.SetRunnerResults(roundNo, turnInfo.No, teamInfo.EntryTeamId, status, point, clickCount, bonus);
+                Globals.Sheet1.SetRunnerResults(roundNo, turnInfo.No, teamInfo.EntryTeamId, status, runTime, runPoint, bonus);
             }
         }
         private void buttonUpdate_Click(object sender, EventArgs e)
@@ -196,16 +196,16 @@ namespace WelreBex
             foreach (var row in
                 Globals.Sheet1.GetTurnRunnerIndex())
             {
-                int roundNo, machineNo, clickCount;
-                string entryTeamId, teamName, status;
-                string[] bonusOrder;
+                int roundNo, turnNo, runTime;
+                string entryTeamId, course, status;
+                string[] bonusResults;
                 Globals.Sheet1.GetTurnRunnerResults(
-                    row, out roundNo, out machineNo, out entryTeamId, out teamName,
-                    out status, out clickCount, out bonusOrder);
+                    row, out roundNo, out turnNo, out entryTeamId, out course,
+                    out status, out runTime, out bonusResults);
                 int turnId;
-                // Rows whose round and machine number have no turn id in Sheet2 are skipped
+                // Rows whose round and turn number have no turn id in Sheet2 are skipped
                 // without a message.
-                if (Globals.Sheet2.GetTurnInfo(roundNo, machineNo, out turnId))
+                if (Globals.Sheet2.GetTurnInfo(roundNo, turnNo, out turnId))
                 {
                     var runnerStatus = RunnerStatus.UNKNOWN;
                     // Status text must match exactly. Any other value, including an empty cell, is
@@ -233,7 +233,7 @@ namespace WelreBex
                     int? runPoint;
                     // entryTeamId comes from the sheet as text and must parse as an int. On the
                     // first failed update the loop stops, and the rows after it are not sent.
-                    if (!rm.UpdateTeamRaceResult(out runPoint, turnId, int.Parse(entryTeamId), runnerStatus, clickCount, bonusOrder))
+                    if (!rm.UpdateTeamRaceResult(out runPoint, turnId, int.Parse(entryTeamId), runnerStatus, runTime, bonusResults))
                     {
                         MessageBox.Show("TurnSetがありません。該当ラウンドを最低一回以上スタートしてください");
                         break;
@@ -884,54 +884,54 @@ namespace WelreBex
                                 // The seed comes from the current millisecond, so there are only
                                 // 1000 possible draw orders.
                                 var rnd = new Random(System.DateTime.Now.Millisecond);
-                                var indice = new List<int>();
+                                var indices = new List<int>();
                                 for (int i = 0; i < teams.Count(); i++)
                                 {
-                                    indice.Add(i);
+                                    indices.Add(i);
                                 }
-                                var games = new List<TeamInfo>();
+                                var drawnTeams = new List<TeamInfo>();
                                 var bib = 1;
 
-                                while (indice.Count() > 0)
+                                while (indices.Count() > 0)
                                 {
                                     // NextDouble is below 1, so the index always falls in
                                     // 0..Count-1. Each drawn index is removed at once, so every
                                     // team gets exactly one bib and bibs run 1..n in draw order.
-                                    var index = (int)(indice.Count * rnd.NextDouble());
-                                    games.Add(
+                                    var index = (int)(indices.Count * rnd.NextDouble());
+                                    drawnTeams.Add(
                                         new TeamInfo()
                                         {
                                             Bib = bib++,
-                                            Name = teams.ElementAt(indice.ElementAt(index)).Attribute("Name").Value,
-                                            Id = teams.ElementAt(indice.ElementAt(index)).Attribute("Id").Value
+                                            Name = teams.ElementAt(indices.ElementAt(index)).Attribute("Name").Value,
+                                            Id = teams.ElementAt(indices.ElementAt(index)).Attribute("Id").Value
                                         }
                                         );
-                                    indice.RemoveAt(index);
+                                    indices.RemoveAt(index);
                                 }
-                                var reported = from t in games orderby t.Bib select t;
+                                var teamsByBib = from t in drawnTeams orderby t.Bib select t;
                                 // Bib order is paired into turns. Bibs 1 and 2 go to row 1, bibs 3
                                 // and 4 to row 2, and so on. With 5 teams, row 3 holds only bib 5
                                 // on the left side.
-                                for (int i = 0; i < reported.Count(); i += 2)
+                                for (int i = 0; i < teamsByBib.Count(); i += 2)
                                 {
-                                    var b = reported.ElementAt(i);
+                                    var left = teamsByBib.ElementAt(i);
 
                                     Globals.Sheet4.SetTeamInfo(
-                                        b.Id,
-                                        b.Bib.ToString(),
-                                        b.Name,
+                                        left.Id,
+                                        left.Bib.ToString(),
+                                        left.Name,
                                         i / 2 + 1,
                                         Sheet4.Side.Left
                                         );
                                     // Guards the odd last team so ElementAt(i + 1) is never read
                                     // past the end.
-                                    if (i < reported.Count() - 1)
+                                    if (i < teamsByBib.Count() - 1)
                                     {
-                                        var w = reported.ElementAt(i + 1);
+                                        var right = teamsByBib.ElementAt(i + 1);
                                         Globals.Sheet4.SetTeamInfo(
-                                         w.Id,
-                                         w.Bib.ToString(),
-                                         w.Name,
+                                         right.Id,
+                                         right.Bib.ToString(),
+                                         right.Name,
                                          i / 2 + 1,
                                          Sheet4.Side.Right
                                          );
@@ -943,22 +943,22 @@ namespace WelreBex
                                 // Without auto assignment, file order decides placement and no bib
                                 // is written. Index 0 goes left in row 1, index 1 right in row 1,
                                 // index 2 left in row 2.
-                                var bib = 0;
-                                while (bib < teams.Count())
+                                var teamIndex = 0;
+                                while (teamIndex < teams.Count())
                                 {
                                     var side = Sheet4.Side.Left;
-                                    if (bib % 2 != 0)
+                                    if (teamIndex % 2 != 0)
                                     {
                                         side = Sheet4.Side.Right;
                                     }
 
-                                    var row = bib / 2 + 1;
-                                    var team = teams.ElementAt(bib);
+                                    var row = teamIndex / 2 + 1;
+                                    var team = teams.ElementAt(teamIndex);
                                
                                         Globals.Sheet4.SetTeamInfo(
                                             team.Attribute("Id").Value, "", team.Attribute("Name").Value, row, side);
                                     
-                                    bib += 1;
+                                    teamIndex += 1;
                                 }
                             }
                         }
@@ -984,7 +984,7 @@ namespace WelreBex
                 return;
             }
             TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
-            int turnNo = 1;
+            int roundNo = 1;
             var contestName = this.comboBoxContestSelect.SelectedItem as string;
             var gameName = this.comboBoxGameSelect.SelectedItem as string;
             var contestId = this.contestInfo[contestName];
@@ -999,13 +999,13 @@ namespace WelreBex
                 Globals.Sheet4.SetAreaName(this.areaOfGames[gameName]);
                 foreach (var t in teams)
                 {
-                    int bib;
-                    int turnBib;
+                    int entryTeamId;
+                    int turnNo;
                     CourseName course;
                     // Only turn data of round 1 is read. IN maps to Side.Left and OUT to Side.Right,
                     // which Sheet4 puts on the swapped columns while the reverse box is checked.
-                    if (rm.GetTurnInfoOfTeam(out bib, out turnBib, out course, 
-                        gameId, t.Id, t.RegId,turnNo))
+                    if (rm.GetTurnInfoOfTeam(out entryTeamId, out turnNo, out course, 
+                        gameId, t.Id, t.RegId,roundNo))
                     {
                         Sheet4.Side side;
                         if (course == CourseName.IN)
@@ -1017,7 +1017,7 @@ namespace WelreBex
                             side = Sheet4.Side.Right;
                         }
                         // The row is the team's turn number within round 1.
-                        Globals.Sheet4.SetTeamInfo(t.RegId.ToString(), t.Bib.ToString(), t.Name, turnBib, side);
+                        Globals.Sheet4.SetTeamInfo(t.RegId.ToString(), t.Bib.ToString(), t.Name, turnNo, side);
                    }
                 }
             }
@@ -1072,29 +1072,29 @@ namespace WelreBex
 
         private void buttonEditRearrange_Click(object sender, EventArgs e)
         {
-            var round = 1;
-            var calcRound = 1;
+            var bib = 1;
+            var rowNo = 1;
             while (true)
             {
                 var course = "IN";
-                string machineNo;
+                string teamName;
                 int point;
                 string[] bonus;
-                // Results are copied round by round, IN and then OUT, until a result is missing.
-                // If only the IN result of a round exists, it is written and the loop ends.
-                if (!Globals.Sheet1.GetTeamResult(round, course, out machineNo, out point, out bonus))
+                // Results are copied bib by bib, IN and then OUT, until a result is missing.
+                // If only the IN result of a bib exists, it is written and the loop ends.
+                if (!Globals.Sheet1.GetTeamResult(bib, course, out teamName, out point, out bonus))
                 {
                     break;
                 }
-                Globals.Sheet9.WriteTeamResult(calcRound, round, machineNo, course, point, bonus);
+                Globals.Sheet9.WriteTeamResult(rowNo, bib, teamName, course, point, bonus);
                 course = "OUT";
-                if (!Globals.Sheet1.GetTeamResult(round, course, out machineNo, out point, out bonus))
+                if (!Globals.Sheet1.GetTeamResult(bib, course, out teamName, out point, out bonus))
                 {
                     break;
                 }
-                Globals.Sheet9.WriteTeamResult(calcRound, round, machineNo, course, point, bonus);
-                calcRound++;
-                round++;
+                Globals.Sheet9.WriteTeamResult(rowNo, bib, teamName, course, point, bonus);
+                rowNo++;
+                bib++;
             }
         }
 

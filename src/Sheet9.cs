@@ -126,18 +126,18 @@ namespace WelreBex {
         private const int POS_OutPointCol = 6;
         
         /// <summary>
-        /// One row per team (calcRound), its IN and OUT results side by side: point, then the
+        /// One row per team (rowNo), its IN and OUT results side by side: point, then the
         /// cleared bonuses.
         /// </summary>
-        public void WriteTeamResult(int calcRound, int round, string machineNo, string course, int point, string[] bonus) {
-            int row = (POS_EntryRow + calcRound);
+        public void WriteTeamResult(int rowNo, int bib, string teamName, string course, int point, string[] bonus) {
+            int row = (POS_EntryRow + rowNo);
             int col = POS_InPointCol;
             if ((course.CompareTo("OUT") == 0)) {
                 col = POS_OutPointCol;
             }
-            this.Cell(row, POS_NoCol).Value2 = calcRound;
-            this.Cell(row, POS_BibCol).Value2 = round;
-            this.Cell(row, POS_TeamNameCol).Value2 = machineNo;
+            this.Cell(row, POS_NoCol).Value2 = rowNo;
+            this.Cell(row, POS_BibCol).Value2 = bib;
+            this.Cell(row, POS_TeamNameCol).Value2 = teamName;
             this.Cell(row, col).Value2 = point;
             this.Cell(row, (col + 1)).Value2 = string.Join(",", bonus);
         }
