@@ -106,8 +106,7 @@ namespace WelreBex
         private void buttonShow_Click(object sender, EventArgs e)
         {
             // エディタシートの書き込みスタート
-            Globals.
-            Sheet1.StartShow();
+            Globals.Sheet1.StartShow();
             {
                 // ゲーム取得
                 var game = this.comboBoxGameSelect.SelectedItem as string;
@@ -151,8 +150,7 @@ namespace WelreBex
                 if (roundNo == 1)
                 {
                     // The turn count is taken from round 1 only.
-                    Globals.
-                    Sheet1.TurnTotalNo = turnInfos.Length;
+                    Globals.Sheet1.TurnTotalNo = turnInfos.Length;
                 }
                 foreach (var ti in turnInfos)
                 {
@@ -260,9 +258,7 @@ namespace WelreBex
             TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
             // Also filled here, and read by buttonUpdateTotalResults_Click.
             this.EntryTeamInfos.Clear();
-            Globals.
-            Sheet3.ClearTeamsResults();
-            this.EntryTeamInfos.Clear();
+            Globals.Sheet3.ClearTeamsResults();
             var game = this.comboBoxGameSelect.SelectedItem as string;
             EntryTeamResultInfo[] resultInfos;
             if (rm.GetEntryTeamResultInfos(out resultInfos, this.gameInfos[game], this.checkBoxCalc.Checked))
@@ -280,15 +276,13 @@ namespace WelreBex
                         // The service stores model points in hundredths. 1234 is shown as 12.34.
                         modelPoint = info.ModelPoint / 100.0;
                     }
-                    Globals.
-                    Sheet3.AddTeamResult(info.Bib, info.TeamRegId, info.TeamName,
+                    Globals.Sheet3.AddTeamResult(info.Bib, info.TeamRegId, info.TeamName,
                         modelPoint, info.TotalRunPoint, info.TotalPoint, rank);
                     // Team name is the key that buttonUpdateTotalResults_Click uses to map sheet
                     // rows back to entry ids. Show must run first, and duplicate team names throw.
                     this.EntryTeamInfos.Add(info.TeamName, info.EntryTeamId);
                 }
-                Globals.
-                Sheet3.Activate();
+                Globals.Sheet3.Activate();
             }
             rm.Close();
         }
@@ -985,9 +979,7 @@ namespace WelreBex
             }
             TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
             int roundNo = 1;
-            var contestName = this.comboBoxContestSelect.SelectedItem as string;
             var gameName = this.comboBoxGameSelect.SelectedItem as string;
-            var contestId = this.contestInfo[contestName];
             var gameId = this.gameInfos[gameName];
             TeamInfo[] teams;
             if (rm.GetEntryTeamInfo(out teams, gameId))
@@ -1045,7 +1037,6 @@ namespace WelreBex
                 MessageBox.Show("Please select Game!");
                 return;
             }
-            string game = this.comboBoxGameSelect.SelectedItem as string;
             int gameId = -1;
             var isGameSelected = false;
             if (this.comboBoxGameSelect.SelectedItem != null)
@@ -1126,8 +1117,7 @@ namespace WelreBex
                 int mp, teamRegId;
                 // The sheet shows points and the service stores hundredths. 12.34 becomes 1234,
                 // rounded to whole hundredths (1.15 * 100 is 114.99999...).
-                var tmpModelPoint = modelPoint * 100;
-                mp = (int)Math.Round(tmpModelPoint.Value);
+                mp = (int)Math.Round(modelPoint.Value * 100);
                 teamRegId = int.Parse(teamRegIdText);
                 // The update is keyed by the team registration id taken from the sheet, which must
                 // parse as an int. Each failing row shows its own message.
@@ -1167,8 +1157,7 @@ namespace WelreBex
                     // throw.
                     this.EntryTeamInfos.Add(info.TeamName, info.EntryTeamId);
                 }
-                Globals.
-                Sheet8.Activate();
+                Globals.Sheet8.Activate();
             }
             rm.Close();
         }
