@@ -245,7 +245,7 @@ namespace WelreBex
             }
             rm.Close();
             // The dirty status is cleared after the loop ends, including after a break.
-            Globals.Sheet1.ClearDurtiyStatus();
+            Globals.Sheet1.ClearDirtyStatus();
         }
 
         private void buttonShowResult_Click(object sender, EventArgs e)

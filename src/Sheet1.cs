@@ -199,25 +199,24 @@ namespace WelreBex {
             for (int idx = 0; (idx < bsShortKeys.Length); idx++) {
                 this._bonusResultCols.Add(bsShortKeys[idx], (Sheet1.POS_BonusResultStartCol + idx));
                 ((Excel.Range)(Globals.Sheet1.Cells[Sheet1.POS_EntryRow, (Sheet1.POS_BonusResultStartCol + idx)])).Value2 = bsShortKeys[idx];
-                object aaa = ((Excel.Range)(Globals.Sheet1.Cells[Sheet1.POS_EntryRow, Sheet1.POS_RoundNoCol])).Style;
             }
         }
         
         public void ReverseResultEditing(int roundNo) {
             int entryRow = 1;
-            object resultToDispObj;
+            object rowRoundNo;
             int theRoundNo;
             if ((roundNo == 2)) {
                 entryRow = (entryRow + (this.TurnTotalNo * 2));
             }
             for (; (entryRow < (this.TurnTotalNo * 4)); entryRow = (entryRow + 2)) {
-                resultToDispObj = ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow), POS_RoundNoCol])).Value2;
+                rowRoundNo = ((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow), POS_RoundNoCol])).Value2;
                 // A turn with one runner leaves the other course's row empty; that runner stays on its row.
-                if (((resultToDispObj == null) 
+                if (((rowRoundNo == null) 
                             || (((Excel.Range)(Globals.Sheet1.Cells[(POS_EntryRow + entryRow + 1), POS_RoundNoCol])).Value2 == null))) {
                     continue;
                 }
-                theRoundNo = System.Convert.ToInt32(resultToDispObj);
+                theRoundNo = System.Convert.ToInt32(rowRoundNo);
                 if ((theRoundNo != roundNo)) {
                     return;
                 }
@@ -279,11 +278,10 @@ namespace WelreBex {
         private int FindTurnRunnerRowEntry(int roundNo, int turnNo, int entryTeamId) {
             int ret = 0;
             for (int entryCnt = 1; (entryCnt <= (this.TurnTotalNo * 4)); entryCnt++) {
-                int entryRowOffset = entryCnt;
                 // A turn with one runner leaves the other course's row empty.
-                string rRoundNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_RoundNoCol])).Value2);
-                string rTurnNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_TurnNoCol])).Value2);
-                string rEntryTeamId = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), POS_EntryTeamIDCol])).Value2);
+                string rRoundNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryCnt), POS_RoundNoCol])).Value2);
+                string rTurnNo = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryCnt), POS_TurnNoCol])).Value2);
+                string rEntryTeamId = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + entryCnt), POS_EntryTeamIDCol])).Value2);
                 if ((((roundNo.ToString().CompareTo(rRoundNo) == 0) 
                             && (turnNo.ToString().CompareTo(rTurnNo) == 0)) 
                             && (entryTeamId.ToString().CompareTo(rEntryTeamId) == 0))) {
@@ -295,23 +293,22 @@ namespace WelreBex {
         }
         
         public void SetGameInfo(string contest, string game) {
-            ((Excel.Range)(this.Cells[POS_ContestRow, 2])).Value2 = contest;
-            ((Excel.Range)(this.Cells[POS_GameRow, 2])).Value2 = game;
+            ((Excel.Range)(this.Cells[POS_ContestRow, POS_ContestCol])).Value2 = contest;
+            ((Excel.Range)(this.Cells[POS_GameRow, POS_ContestCol])).Value2 = game;
         }
         
         public void StartShow() {
             this._showing = true;
-            this.ClearDurtiyStatus();
+            this.ClearDirtyStatus();
         }
         
         public void EndShow() {
             this._showing = false;
         }
         
-        public void ClearDurtiyStatus() {
+        public void ClearDirtyStatus() {
             for (int entryCnt = 1; (entryCnt <= (this.TurnTotalNo * 4)); entryCnt++) {
-                int entryRowOffset = entryCnt;
-                ((Excel.Range)(this.Cells[(POS_EntryRow + entryRowOffset), (POS_BonusResultStartCol + this._bonusResultCols.Count)])).Value2 = "";
+                ((Excel.Range)(this.Cells[(POS_EntryRow + entryCnt), (POS_BonusResultStartCol + this._bonusResultCols.Count)])).Value2 = "";
             }
         }
         
@@ -393,14 +390,14 @@ namespace WelreBex {
             }
         }
         
-        public void GetTurnRunnerResults(int rowIndex, out int roundId, out int turnNo, out string entryTeamId, out string cource, out string status, out int runTime, out string[] bonusResults) {
+        public void GetTurnRunnerResults(int rowIndex, out int roundNo, out int turnNo, out string entryTeamId, out string cource, out string status, out int runTime, out string[] bonusResults) {
             string resultRoundNo = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_RoundNoCol])).Value2.ToString();
             string resultTurnNo = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_TurnNoCol])).Value2.ToString();
             entryTeamId = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_EntryTeamIDCol])).Value2.ToString();
             string resultRunTime = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_RunTimeCol])).Value2);
             status = System.Convert.ToString(((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_StatusCol])).Value2);
             cource = ((Excel.Range)(this.Cells[(POS_EntryRow + rowIndex), POS_CourseCol])).Value2.ToString();
-            int.TryParse(resultRoundNo, out roundId);
+            int.TryParse(resultRoundNo, out roundNo);
             int.TryParse(resultTurnNo, out turnNo);
             int.TryParse(resultRunTime, out runTime);
             List<string> getBonusResults = new List<string>();
@@ -415,38 +412,38 @@ namespace WelreBex {
             bonusResults = getBonusResults.ToArray();
         }
         
-        public bool GetTeamResult(int bib, string couse, out string name, out int runTime, out string[] bonus) {
+        public bool GetTeamResult(int bib, string course, out string name, out int runTime, out string[] bonus) {
             name = "";
             runTime = 0;
             bonus = null;
             bool bFind = false;
-            int runnerRowPos = 5;
+            int runnerRowPos = (POS_EntryRow + 1);
             while ((runnerRowPos <= (POS_EntryRow + (this.TurnTotalNo * 4)))) {
                 object rBib = ((Excel.Range)(this.Cells[runnerRowPos, POS_BibCol])).Value2;
                 if (((rBib != null) 
                             && (bib == int.Parse(rBib.ToString())))) {
                     string rCourse = ((Excel.Range)(this.Cells[runnerRowPos, POS_CourseCol])).Value2.ToString();
-                    if ((couse.CompareTo(rCourse) == 0)) {
+                    if ((course.CompareTo(rCourse) == 0)) {
                         bFind = true;
                         name = ((Excel.Range)(this.Cells[runnerRowPos, POS_TeamNameCol])).Value2.ToString();
                         string ttime = System.Convert.ToString(((Excel.Range)(this.Cells[runnerRowPos, POS_RunTimeCol])).Value2);
                         int.TryParse(ttime, out runTime);
-                        Dictionary<string, int> commentPos = new Dictionary<string, int>();
-                        commentPos.Add("MC", (POS_BonusResultStartCol + 1));
-                        commentPos.Add("SST", (POS_BonusResultStartCol + 2));
-                        commentPos.Add("SSS", (POS_BonusResultStartCol + 3));
-                        commentPos.Add("ST", (POS_BonusResultStartCol + 4));
-                        commentPos.Add("GI", (POS_BonusResultStartCol + 6));
-                        List<string> commentGet = new List<string>();
-                        foreach (string bonusKey in commentPos.Keys) {
-                            if ((((Excel.Range)(this.Cells[runnerRowPos, commentPos[bonusKey]])).Value2 != null)) {
-                                string commentValue = ((Excel.Range)(this.Cells[runnerRowPos, commentPos[bonusKey]])).Value2.ToString();
-                                if ((commentValue.CompareTo("OK") == 0)) {
-                                    commentGet.Add(bonusKey);
+                        Dictionary<string, int> bonusCols = new Dictionary<string, int>();
+                        bonusCols.Add("MC", (POS_BonusResultStartCol + 1));
+                        bonusCols.Add("SST", (POS_BonusResultStartCol + 2));
+                        bonusCols.Add("SSS", (POS_BonusResultStartCol + 3));
+                        bonusCols.Add("ST", (POS_BonusResultStartCol + 4));
+                        bonusCols.Add("GI", (POS_BonusResultStartCol + 6));
+                        List<string> clearedBonuses = new List<string>();
+                        foreach (string bonusKey in bonusCols.Keys) {
+                            if ((((Excel.Range)(this.Cells[runnerRowPos, bonusCols[bonusKey]])).Value2 != null)) {
+                                string bonusResult = ((Excel.Range)(this.Cells[runnerRowPos, bonusCols[bonusKey]])).Value2.ToString();
+                                if ((bonusResult.CompareTo("OK") == 0)) {
+                                    clearedBonuses.Add(bonusKey);
                                 }
                             }
                         }
-                        bonus = commentGet.ToArray();
+                        bonus = clearedBonuses.ToArray();
                         break;
                     }
                 }
