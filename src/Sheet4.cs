@@ -149,13 +149,13 @@ namespace WelreBex {
 
         /// <summary>
         /// Excel row and column numbers start at 1. Row 1 holds the game name (column 2) and the
-        /// area name (column 5). Row 2 holds the team count, row 3 the round number, and row 4 the
+        /// area name (column 5). Row 2 holds the turn count, row 3 the round number, and row 4 the
         /// course labels. Turn rows start below row 5.
         /// </summary>
         private static readonly int POS_GameNameCol = 2;
         private static readonly int POS_GameNameRow = 1;
-        private static readonly int POS_TeamCountCol = 2;
-        private static readonly int POS_TeamCountRow = 2;
+        private static readonly int POS_TurnCountCol = 2;
+        private static readonly int POS_TurnCountRow = 2;
         private static readonly int POS_RoundNoCol = 2;
         private static readonly int POS_RoundNoRow = 3;
         private static readonly int POS_EntryRow = 5;
@@ -270,21 +270,21 @@ namespace WelreBex {
         }
 
         //----------------------
-        // エントリーチーム数の取得
+        // ターン数の取得
         //----------------------
-        public int GetTeamNo()
+        public int GetTurnNo()
         {
-            string teamCountStr = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_TeamCountRow, POS_TeamCountCol]).Value2);
-            int teamCount = 0;
+            string turnCountStr = Convert.ToString(((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_TurnCountRow, POS_TurnCountCol]).Value2);
+            int turnCount = 0;
             // An empty cell or text that is not a whole number gives 0 here, because TryParse
             // leaves the out value at 0 when it fails. A cell holding 8.5 also gives 0.
-            if (int.TryParse(teamCountStr, out teamCount))
+            if (int.TryParse(turnCountStr, out turnCount))
             {
-                return teamCount;
+                return turnCount;
             }
             else
             {
-                return teamCount;
+                return turnCount;
             }
         }
 
@@ -345,19 +345,18 @@ namespace WelreBex {
         {
             List<EntryTurnInfo> ret = new List<EntryTurnInfo>();
 
-            int teamCount = GetTeamNo();
+            int turnCount = GetTurnNo();
             
-            // Turns are 1-based to match the row offset. A team count of 0 or an unreadable count
+            // Turns are 1-based to match the row offset. A turn count of 0 or an unreadable count
             // gives an empty array.
-            for (int turn = 1; turn <= teamCount; turn++)
+            for (int turn = 1; turn <= turnCount; turn++)
             {
                 int? icBib = null;
                 // A cell is read twice, once for the null check and once for the value, so each
                 // field makes two COM calls.
                 if (((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_InCourceBibCol]).Value2 != null)
                 {
-                    string icBibStr = null;
-                    icBibStr = ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_InCourceBibCol]).Value2.ToString();
+                    string icBibStr = ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_EntryRow + turn, CPOS_InCourceBibCol]).Value2.ToString();
                     int tempIcBib;
                     // A bib that is not a whole number is left null instead of failing the whole
                     // read.
@@ -436,11 +435,11 @@ namespace WelreBex {
         }
 
         /// <summary>
-        /// The turn count is stored in the team count cell.
+        /// The turn count is stored in the Turns cell.
         /// </summary>
         public void SetTurnNo(int turnNo)
         {
-            ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_TeamCountRow, POS_TeamCountCol]).Value2 = turnNo;
+            ((Microsoft.Office.Interop.Excel.Range)Globals.Sheet4.Cells[POS_TurnCountRow, POS_TurnCountCol]).Value2 = turnNo;
         }
 
         public void SetRoundNo(int roundNo)
