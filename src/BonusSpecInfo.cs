@@ -7,7 +7,7 @@ namespace WelreBex
     {
         public string Id { get; set; }
         public string Name { get; set; }
-        public string ShorName { get; set; }
+        public string ShortName { get; set; }
         public string Specification { get; set; }
         public int Point { get; set; }
         public int ClearOrder { get; set; }

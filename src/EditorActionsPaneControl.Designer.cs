@@ -28,7 +28,7 @@ namespace WelreBex
         /// </summary>
         private void InitializeComponent()
         {
-            this.tabControlActionsPan = new System.Windows.Forms.TabControl();
+            this.tabControlActionsPane = new System.Windows.Forms.TabControl();
             this.tabPageEntry = new System.Windows.Forms.TabPage();
             this.buttonGetEntryTeams = new System.Windows.Forms.Button();
             this.checkBoxAssignTurnAuto = new System.Windows.Forms.CheckBox();
@@ -38,7 +38,7 @@ namespace WelreBex
             this.label11 = new System.Windows.Forms.Label();
             this.comboBoxContestForTeamRegist = new System.Windows.Forms.ComboBox();
             this.buttonOpenFileDialogForContestAndTeams = new System.Windows.Forms.Button();
-            this.textBoxContestName = new System.Windows.Forms.TextBox();
+            this.textBoxContestAndTeamsFileName = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.comboBoxGameSpec = new System.Windows.Forms.ComboBox();
             this.checkBoxCourceReverse = new System.Windows.Forms.CheckBox();
@@ -91,7 +91,7 @@ namespace WelreBex
             this.comboBoxGameSelect = new System.Windows.Forms.ComboBox();
             this.comboBoxContestSelect = new System.Windows.Forms.ComboBox();
             this.buttonGetGames = new System.Windows.Forms.Button();
-            this.tabControlActionsPan.SuspendLayout();
+            this.tabControlActionsPane.SuspendLayout();
             this.tabPageEntry.SuspendLayout();
             this.tabPageMain.SuspendLayout();
             this.tabPageResult.SuspendLayout();
@@ -101,21 +101,21 @@ namespace WelreBex
             this.tabPageContest.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tabControlActionsPan
+            // tabControlActionsPane
             // 
-            this.tabControlActionsPan.Controls.Add(this.tabPageEntry);
-            this.tabControlActionsPan.Controls.Add(this.tabPageMain);
-            this.tabControlActionsPan.Controls.Add(this.tabPageResult);
-            this.tabControlActionsPan.Controls.Add(this.tabPageModelResultCopy);
-            this.tabControlActionsPan.Controls.Add(this.tabPageAnalysis);
-            this.tabControlActionsPan.Controls.Add(this.tabPageConfig);
-            this.tabControlActionsPan.Controls.Add(this.tabPageGameSpec);
-            this.tabControlActionsPan.Controls.Add(this.tabPageContest);
-            this.tabControlActionsPan.Location = new System.Drawing.Point(4, 105);
-            this.tabControlActionsPan.Name = "tabControlActionsPan";
-            this.tabControlActionsPan.SelectedIndex = 0;
-            this.tabControlActionsPan.Size = new System.Drawing.Size(200, 320);
-            this.tabControlActionsPan.TabIndex = 0;
+            this.tabControlActionsPane.Controls.Add(this.tabPageEntry);
+            this.tabControlActionsPane.Controls.Add(this.tabPageMain);
+            this.tabControlActionsPane.Controls.Add(this.tabPageResult);
+            this.tabControlActionsPane.Controls.Add(this.tabPageModelResultCopy);
+            this.tabControlActionsPane.Controls.Add(this.tabPageAnalysis);
+            this.tabControlActionsPane.Controls.Add(this.tabPageConfig);
+            this.tabControlActionsPane.Controls.Add(this.tabPageGameSpec);
+            this.tabControlActionsPane.Controls.Add(this.tabPageContest);
+            this.tabControlActionsPane.Location = new System.Drawing.Point(4, 105);
+            this.tabControlActionsPane.Name = "tabControlActionsPane";
+            this.tabControlActionsPane.SelectedIndex = 0;
+            this.tabControlActionsPane.Size = new System.Drawing.Size(200, 320);
+            this.tabControlActionsPane.TabIndex = 0;
             // 
             // tabPageEntry
             // 
@@ -127,7 +127,7 @@ namespace WelreBex
             this.tabPageEntry.Controls.Add(this.label11);
             this.tabPageEntry.Controls.Add(this.comboBoxContestForTeamRegist);
             this.tabPageEntry.Controls.Add(this.buttonOpenFileDialogForContestAndTeams);
-            this.tabPageEntry.Controls.Add(this.textBoxContestName);
+            this.tabPageEntry.Controls.Add(this.textBoxContestAndTeamsFileName);
             this.tabPageEntry.Controls.Add(this.label10);
             this.tabPageEntry.Controls.Add(this.comboBoxGameSpec);
             this.tabPageEntry.Controls.Add(this.checkBoxCourceReverse);
@@ -221,12 +221,12 @@ namespace WelreBex
             this.buttonOpenFileDialogForContestAndTeams.UseVisualStyleBackColor = true;
             this.buttonOpenFileDialogForContestAndTeams.Click += new System.EventHandler(this.buttonOpenFileDialogForContestAndTeams_Click);
             // 
-            // textBoxContestName
+            // textBoxContestAndTeamsFileName
             // 
-            this.textBoxContestName.Location = new System.Drawing.Point(7, 184);
-            this.textBoxContestName.Name = "textBoxContestName";
-            this.textBoxContestName.Size = new System.Drawing.Size(151, 19);
-            this.textBoxContestName.TabIndex = 9;
+            this.textBoxContestAndTeamsFileName.Location = new System.Drawing.Point(7, 184);
+            this.textBoxContestAndTeamsFileName.Name = "textBoxContestAndTeamsFileName";
+            this.textBoxContestAndTeamsFileName.Size = new System.Drawing.Size(151, 19);
+            this.textBoxContestAndTeamsFileName.TabIndex = 9;
             // 
             // label10
             // 
@@ -765,7 +765,7 @@ namespace WelreBex
             // 
             // EditorActionsPaneControl
             // 
-            this.Controls.Add(this.tabControlActionsPan);
+            this.Controls.Add(this.tabControlActionsPane);
             this.Controls.Add(this.buttonGetGames);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.comboBoxContestSelect);
@@ -773,7 +773,7 @@ namespace WelreBex
             this.Controls.Add(this.label1);
             this.Name = "EditorActionsPaneControl";
             this.Size = new System.Drawing.Size(207, 428);
-            this.tabControlActionsPan.ResumeLayout(false);
+            this.tabControlActionsPane.ResumeLayout(false);
             this.tabPageEntry.ResumeLayout(false);
             this.tabPageEntry.PerformLayout();
             this.tabPageMain.ResumeLayout(false);
@@ -793,7 +793,7 @@ namespace WelreBex
 
         #endregion
 
-        private System.Windows.Forms.TabControl tabControlActionsPan;
+        private System.Windows.Forms.TabControl tabControlActionsPane;
         private System.Windows.Forms.TabPage tabPageMain;
         private System.Windows.Forms.TabPage tabPageConfig;
         private System.Windows.Forms.Label label2;
@@ -836,7 +836,7 @@ namespace WelreBex
         private System.Windows.Forms.TextBox textBoxContestNameForTeamInfo;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.ComboBox comboBoxGameSpecName;
-        private System.Windows.Forms.TextBox textBoxContestName;
+        private System.Windows.Forms.TextBox textBoxContestAndTeamsFileName;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.ComboBox comboBoxContestForTeamRegist;
         private System.Windows.Forms.Button buttonOpenFileDialogForContestAndTeams;

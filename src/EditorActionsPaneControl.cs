@@ -607,7 +607,7 @@ namespace WelreBex
                         if (rm.AppendBonusSpec(
                             out clearOrder, out bonusSpecId,
                             int.Parse(gameSpecInfo.Id),
-                        cource, bsi.Name, bsi.ShorName, bsi.Specification, bsi.Point))
+                        cource, bsi.Name, bsi.ShortName, bsi.Specification, bsi.Point))
                         {
                             bsi.Id = bonusSpecId.ToString();
                             bsi.ClearOrder = clearOrder;
@@ -667,7 +667,7 @@ namespace WelreBex
                               {
                                   Id = bsi.BonusSpecId.ToString(),
                                   Name = bsi.Name,
-                                  ShorName = bsi.ShortName,
+                                  ShortName = bsi.ShortName,
                                   Specification = bsi.Specification,
                                   Point = bsi.Point,
                                   ClearOrder = bsi.ClearOrder
@@ -817,14 +817,14 @@ namespace WelreBex
             ofd.DefaultExt = "xml";
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                this.textBoxContestName.Text = ofd.FileName;
+                this.textBoxContestAndTeamsFileName.Text = ofd.FileName;
             }
             // This runs even after a cancel. It lists the Contest names that
             // buttonLoadTeamInfo_Click later matches exactly.
-            if (System.IO.File.Exists(this.textBoxContestName.Text))
+            if (System.IO.File.Exists(this.textBoxContestAndTeamsFileName.Text))
             {
                 XmlReader reader = XmlReader.Create(
-                    new System.IO.FileStream(this.textBoxContestName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read), new XmlReaderSettings { CloseInput = true });
+                    new System.IO.FileStream(this.textBoxContestAndTeamsFileName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read), new XmlReaderSettings { CloseInput = true });
                 var xdoc = XDocument.Load(reader);
                 reader.Close();
 
@@ -846,10 +846,10 @@ namespace WelreBex
                 return;
             }
             TalraDorRaceMgmtClient rm = new TalraDorRaceMgmtClient();
-            if (System.IO.File.Exists(this.textBoxContestName.Text))
+            if (System.IO.File.Exists(this.textBoxContestAndTeamsFileName.Text))
             {
                 var fs = new System.IO.FileStream(
-                    this.textBoxContestName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    this.textBoxContestAndTeamsFileName.Text, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 var reader = new System.IO.StreamReader(fs);
                 var xmlText = reader.ReadToEnd();
                 reader.Close();

@@ -159,7 +159,7 @@ namespace WelreBex {
                 ret.Add(new BonusSpecInfo {
                     Id = System.Convert.ToString(this.Cell(row, POS_BonusIdCol).Value2),
                     Name = System.Convert.ToString(this.Cell(row, POS_BonusNameCol).Value2),
-                    ShorName = System.Convert.ToString(this.Cell(row, POS_BonusShortNameCol).Value2),
+                    ShortName = System.Convert.ToString(this.Cell(row, POS_BonusShortNameCol).Value2),
                     Specification = System.Convert.ToString(this.Cell(row, POS_BonusSpecificationCol).Value2),
                     Point = System.Convert.ToInt32(this.Cell(row, POS_BonusPointCol).Value2),
                     ClearOrder = System.Convert.ToInt32(this.Cell(row, POS_BonusClearOrderCol).Value2)
@@ -178,7 +178,7 @@ namespace WelreBex {
                 int row = ((POS_BonusRow + 1) + idx);
                 this.Cell(row, POS_BonusIdCol).Value2 = bonusSpecInfos[idx].Id;
                 this.Cell(row, POS_BonusNameCol).Value2 = bonusSpecInfos[idx].Name;
-                this.Cell(row, POS_BonusShortNameCol).Value2 = bonusSpecInfos[idx].ShorName;
+                this.Cell(row, POS_BonusShortNameCol).Value2 = bonusSpecInfos[idx].ShortName;
                 this.Cell(row, POS_BonusSpecificationCol).Value2 = bonusSpecInfos[idx].Specification;
                 this.Cell(row, POS_BonusPointCol).Value2 = bonusSpecInfos[idx].Point;
                 this.Cell(row, POS_BonusClearOrderCol).Value2 = bonusSpecInfos[idx].ClearOrder;

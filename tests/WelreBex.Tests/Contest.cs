@@ -44,7 +44,7 @@ namespace WelreBex.Tests
         /// <summary>Entry: "..." and Load of the NXT teams in file order.</summary>
         public static void LoadTeams(OpenWorkbook wb)
         {
-            wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Teams);
+            wb.Control<TextBox>("textBoxContestAndTeamsFileName").Text = wb.File("teams.xml", Teams);
             wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
             wb.Select("comboBoxContestForTeamRegist", "Spring Cup");
             wb.Select("comboBoxDivisionForTeamRegist", "NXT");

@@ -70,7 +70,7 @@ namespace WelreBex.Tests
                     Assert.Equal(0, wb.Click("buttonClearEntryInfo_Click") + wb.Click("buttonFixTurnRunner_Click"));
                     Assert.False(wb.Control<Button>("buttonShow").Enabled);
                 }
-                wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Contest.Teams);
+                wb.Control<TextBox>("textBoxContestAndTeamsFileName").Text = wb.File("teams.xml", Contest.Teams);
                 wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
                 wb.Select("comboBoxContestForTeamRegist", "Spring Cup");
                 Assert.Equal(1, wb.Click("buttonLoadTeamInfo_Click"));
@@ -88,7 +88,7 @@ namespace WelreBex.Tests
             using (var wb = new OpenWorkbook())
             {
                 Contest.UploadSpecs(wb);
-                wb.Control<TextBox>("textBoxContestName").Text = wb.File("teams.xml", Contest.Teams.Replace("RCX", "NXT"));
+                wb.Control<TextBox>("textBoxContestAndTeamsFileName").Text = wb.File("teams.xml", Contest.Teams.Replace("RCX", "NXT"));
                 wb.Click("buttonOpenFileDialogForContestAndTeams_Click");
                 wb.Select("comboBoxContestForTeamRegist", "Spring Cup");
                 wb.Select("comboBoxDivisionForTeamRegist", "NXT");
